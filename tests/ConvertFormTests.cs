@@ -79,7 +79,7 @@ namespace LatLongConverter.Tests
 			this.Type("dmsLatTextBox1", "40", "dmsLatTextBox2", "26", "dmsLatTextBox3", "46",
 				"dmsLongTextBox1", "73", "dmsLongTextBox2", "59", "dmsLongTextBox3", "8.52");
 			this.Press("dmsTabPage", "dmsButton");
-			this.Type("dmsLatTextBox2", "", "dmsLongTextBox3", "8.52");
+			this.Type("dmsLatTextBox2", "");
 			this.Press("dmsTabPage", "dmsButton");
 			Assert.AreEqual("", this.Text("dmsLatTextBox4"));
 			Assert.AreEqual("73.9857", this.Text("dmsLongTextBox4"));
