@@ -107,8 +107,8 @@ namespace LatLongConverter
 		private Label distanceMsgLabel2;
 		private TextBox distanceTextBox2;
 		private IContainer components;
-        private Label label2;
-        private Label label1;
+        private Label utmDatumLabel;
+        private Label llDatumLabel;
 
 		/// <summary>
 		/// The combo boxes exist only after InitializeComponent, so the default indexes must be set
@@ -395,7 +395,7 @@ namespace LatLongConverter
 			this.llLatLabel = new System.Windows.Forms.Label();
 			this.llButton = new System.Windows.Forms.Button();
 			this.llGroupBox2 = new System.Windows.Forms.GroupBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.llDatumLabel = new System.Windows.Forms.Label();
 			this.llHemiComboBox = new System.Windows.Forms.ComboBox();
 			this.llHemiLabel = new System.Windows.Forms.Label();
 			this.llZoneTextBox = new System.Windows.Forms.TextBox();
@@ -412,7 +412,7 @@ namespace LatLongConverter
 			this.utmLatLabel = new System.Windows.Forms.Label();
 			this.utmButton = new System.Windows.Forms.Button();
 			this.utmGroupBox1 = new System.Windows.Forms.GroupBox();
-			this.label2 = new System.Windows.Forms.Label();
+			this.utmDatumLabel = new System.Windows.Forms.Label();
 			this.utmHemiComboBox = new System.Windows.Forms.ComboBox();
 			this.utmHemiLabel = new System.Windows.Forms.Label();
 			this.utmZoneTextBox = new System.Windows.Forms.TextBox();
@@ -807,7 +807,7 @@ namespace LatLongConverter
 			this.llButton.Text = "Convert >>";
 			this.llButton.UseVisualStyleBackColor = true;
 			this.llButton.Click += new System.EventHandler(this.llButton_Click);
-			this.llGroupBox2.Controls.Add((Control) this.label1);
+			this.llGroupBox2.Controls.Add((Control) this.llDatumLabel);
 			this.llGroupBox2.Controls.Add((Control) this.llHemiComboBox);
 			this.llGroupBox2.Controls.Add((Control) this.llHemiLabel);
 			this.llGroupBox2.Controls.Add((Control) this.llZoneTextBox);
@@ -927,7 +927,7 @@ namespace LatLongConverter
             this.utmButton.Text = "Convert >>";
             this.utmButton.UseVisualStyleBackColor = true;
             this.utmButton.Click += new System.EventHandler(this.utmButton_Click);
-            this.utmGroupBox1.Controls.Add((Control) this.label2);
+            this.utmGroupBox1.Controls.Add((Control) this.utmDatumLabel);
             this.utmGroupBox1.Controls.Add((Control) this.utmHemiComboBox);
             this.utmGroupBox1.Controls.Add((Control) this.utmHemiLabel);
             this.utmGroupBox1.Controls.Add((Control) this.utmZoneTextBox);
@@ -1117,18 +1117,18 @@ namespace LatLongConverter
             this.distanceTextBox2.ReadOnly = true;
             this.distanceTextBox2.Size = new System.Drawing.Size(70, 21);
             this.distanceTextBox2.TabIndex = 25;
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(334, 20);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(47, 12);
-            this.label1.TabIndex = 19;
-            this.label1.Text = "[WGS84]";
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(334, 20);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(47, 12);
-            this.label2.TabIndex = 21;
-            this.label2.Text = "[WGS84]";
+            this.llDatumLabel.AutoSize = true;
+            this.llDatumLabel.Location = new System.Drawing.Point(334, 20);
+            this.llDatumLabel.Name = "llDatumLabel";
+            this.llDatumLabel.Size = new System.Drawing.Size(47, 12);
+            this.llDatumLabel.TabIndex = 19;
+            this.llDatumLabel.Text = "[WGS84]";
+            this.utmDatumLabel.AutoSize = true;
+            this.utmDatumLabel.Location = new System.Drawing.Point(334, 20);
+            this.utmDatumLabel.Name = "utmDatumLabel";
+            this.utmDatumLabel.Size = new System.Drawing.Size(47, 12);
+            this.utmDatumLabel.TabIndex = 21;
+            this.utmDatumLabel.Text = "[WGS84]";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(449, 281);
