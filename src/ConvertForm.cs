@@ -183,7 +183,7 @@ namespace LatLongConverter
 				// longitude conversion.
 				if (num1 < -90.0 || num1 > 90.0)
 				{
-					int num2 = (int) MessageBox.Show("Legal Latitude [-90,90].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show("Legal Latitude [-90,90].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
 				int selectedIndex = 0;
@@ -216,7 +216,7 @@ namespace LatLongConverter
 				// This accepts -180 up to, but not including, 180.
 				if (num1 < -180.0 || num1 >= 180.0)
 				{
-					int num2 = (int) MessageBox.Show("Legal Longitude [-180,180].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show("Legal Longitude [-180,180].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
 				int selectedIndex = 0;
@@ -256,12 +256,12 @@ namespace LatLongConverter
 				// conversion.
 				if (geoUtmConverter.Latitude < -90.0 || geoUtmConverter.Latitude > 90.0)
 				{
-					int num = (int) MessageBox.Show("Legal Latitude [-90,90].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show("Legal Latitude [-90,90].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
 				if (geoUtmConverter.Longitude < -180.0 || geoUtmConverter.Longitude >= 180.0)
 				{
-					int num = (int) MessageBox.Show("Legal Longitude [-180,180].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show("Legal Longitude [-180,180].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
 				geoUtmConverter.ToUTM(geoUtmConverter.Latitude, geoUtmConverter.Longitude);
