@@ -133,30 +133,30 @@ namespace LatLongConverter
 			this.dmsLongTextBox4.Text = "";
 			try
 			{
-				double num1 = double.Parse(this.dmsLatTextBox1.Text);
-				double num2 = double.Parse(this.dmsLatTextBox2.Text);
-				double num3 = double.Parse(this.dmsLatTextBox3.Text);
+				double degrees = double.Parse(this.dmsLatTextBox1.Text);
+				double minutes = double.Parse(this.dmsLatTextBox2.Text);
+				double seconds = double.Parse(this.dmsLatTextBox3.Text);
 				// Minutes and seconds are scaled to degrees. For example, 40° 26' 46" gives 40 +
 				// 0.43333 + 0.01278 = 40.44611.
-				double num4 = num1 + num2/60.0 + num3/3600.0;
+				double decimalDegrees = degrees + minutes/60.0 + seconds/3600.0;
 				// Index 1 (South) negates the whole sum, after minutes and seconds have been
 				// added.
 				if (this.dmsLatComboBox.SelectedIndex == 1)
-					num4 = -num4;
-				this.dmsLatTextBox4.Text = string.Format("{0:0.##########}", (object) num4);
+					decimalDegrees = -decimalDegrees;
+				this.dmsLatTextBox4.Text = string.Format("{0:0.##########}", (object) decimalDegrees);
 			}
 			catch
 			{
 			}
 			try
 			{
-				double num1 = double.Parse(this.dmsLongTextBox1.Text);
-				double num2 = double.Parse(this.dmsLongTextBox2.Text);
-				double num3 = double.Parse(this.dmsLongTextBox3.Text);
-				double num4 = num1 + num2/60.0 + num3/3600.0;
+				double degrees = double.Parse(this.dmsLongTextBox1.Text);
+				double minutes = double.Parse(this.dmsLongTextBox2.Text);
+				double seconds = double.Parse(this.dmsLongTextBox3.Text);
+				double decimalDegrees = degrees + minutes/60.0 + seconds/3600.0;
 				if (this.dmsLongComboBox.SelectedIndex == 1)
-					num4 = -num4;
-				this.dmsLongTextBox4.Text = string.Format("{0:0.##########}", (object) num4);
+					decimalDegrees = -decimalDegrees;
+				this.dmsLongTextBox4.Text = string.Format("{0:0.##########}", (object) decimalDegrees);
 			}
 			catch
 			{
@@ -178,10 +178,10 @@ namespace LatLongConverter
 			this.ddLongComboBox.SelectedIndex = -1;
 			try
 			{
-				double num1 = double.Parse(this.ddLatTextBox4.Text);
+				double decimalDegrees = double.Parse(this.ddLatTextBox4.Text);
 				// The return leaves the whole method, so an out-of-range latitude also skips the
 				// longitude conversion.
-				if (num1 < -90.0 || num1 > 90.0)
+				if (decimalDegrees < -90.0 || decimalDegrees > 90.0)
 				{
 					MessageBox.Show("Legal Latitude [-90,90].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
@@ -189,22 +189,20 @@ namespace LatLongConverter
 				int selectedIndex = 0;
 				// The sign is removed before splitting the value, so the truncation and the int
 				// cast work on a positive number. The combo box carries the sign.
-				if (num1 < 0.0)
+				if (decimalDegrees < 0.0)
 				{
-					num1 = -num1;
+					decimalDegrees = -decimalDegrees;
 					selectedIndex = 1;
 				}
 				// For example, 40.44611 gives 40°, then 0.44611 × 60 = 26.767, which gives 26',
 				// then 0.767 × 60 = 46.0".
-				int num3 = (int) System.Math.Truncate(num1);
-				double num4 = num1 - (double) num3;
-				double num5 = 60.0*num4;
-				int num6 = (int) num5;
-				double num7 = num5 - (double) num6;
-				double num8 = 60.0*num7;
-				this.ddLatTextBox1.Text = num3.ToString();
-				this.ddLatTextBox2.Text = num6.ToString();
-				this.ddLatTextBox3.Text = string.Format("{0:0.####}", (object) num8);
+				int degrees = (int) System.Math.Truncate(decimalDegrees);
+				double totalMinutes = 60.0*(decimalDegrees - degrees);
+				int minutes = (int) totalMinutes;
+				double seconds = 60.0*(totalMinutes - minutes);
+				this.ddLatTextBox1.Text = degrees.ToString();
+				this.ddLatTextBox2.Text = minutes.ToString();
+				this.ddLatTextBox3.Text = string.Format("{0:0.####}", (object) seconds);
 				this.ddLatComboBox.SelectedIndex = selectedIndex;
 			}
 			catch
@@ -212,28 +210,26 @@ namespace LatLongConverter
 			}
 			try
 			{
-				double num1 = double.Parse(this.ddLongTextBox4.Text);
+				double decimalDegrees = double.Parse(this.ddLongTextBox4.Text);
 				// This accepts -180 up to, but not including, 180.
-				if (num1 < -180.0 || num1 >= 180.0)
+				if (decimalDegrees < -180.0 || decimalDegrees >= 180.0)
 				{
 					MessageBox.Show("Legal Longitude [-180,180].", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
 				int selectedIndex = 0;
-				if (num1 < 0.0)
+				if (decimalDegrees < 0.0)
 				{
-					num1 = -num1;
+					decimalDegrees = -decimalDegrees;
 					selectedIndex = 1;
 				}
-				int num3 = (int) System.Math.Truncate(num1);
-				double num4 = num1 - (double) num3;
-				double num5 = 60.0*num4;
-				int num6 = (int) num5;
-				double num7 = num5 - (double) num6;
-				double num8 = 60.0*num7;
-				this.ddLongTextBox1.Text = num3.ToString();
-				this.ddLongTextBox2.Text = num6.ToString();
-				this.ddLongTextBox3.Text = string.Format("{0:0.####}", (object) num8);
+				int degrees = (int) System.Math.Truncate(decimalDegrees);
+				double totalMinutes = 60.0*(decimalDegrees - degrees);
+				int minutes = (int) totalMinutes;
+				double seconds = 60.0*(totalMinutes - minutes);
+				this.ddLongTextBox1.Text = degrees.ToString();
+				this.ddLongTextBox2.Text = minutes.ToString();
+				this.ddLongTextBox3.Text = string.Format("{0:0.####}", (object) seconds);
 				this.ddLongComboBox.SelectedIndex = selectedIndex;
 			}
 			catch
@@ -323,12 +319,12 @@ namespace LatLongConverter
 			// No range check is made on them.
 			try
 			{
-				double num1 = double.Parse(this.distanceLatTextBox1.Text);
-				double num2 = double.Parse(this.distanceLongTextBox1.Text);
-				double num3 = double.Parse(this.distanceLatTextBox2.Text);
-				double num4 = double.Parse(this.distanceLongTextBox2.Text);
-				this.distanceTextBox1.Text = string.Format("{0:0.####}", (object) GeoCodeCalc.CalcDistance(num1, num2, num3, num4, GeoCodeCalcMeasurement.Miles));
-				this.distanceTextBox2.Text = string.Format("{0:0.####}", (object) GeoCodeCalc.CalcDistance(num1, num2, num3, num4, GeoCodeCalcMeasurement.Kilometers));
+				double startLat = double.Parse(this.distanceLatTextBox1.Text);
+				double startLong = double.Parse(this.distanceLongTextBox1.Text);
+				double endLat = double.Parse(this.distanceLatTextBox2.Text);
+				double endLong = double.Parse(this.distanceLongTextBox2.Text);
+				this.distanceTextBox1.Text = string.Format("{0:0.####}", (object) GeoCodeCalc.CalcDistance(startLat, startLong, endLat, endLong, GeoCodeCalcMeasurement.Miles));
+				this.distanceTextBox2.Text = string.Format("{0:0.####}", (object) GeoCodeCalc.CalcDistance(startLat, startLong, endLat, endLong, GeoCodeCalcMeasurement.Kilometers));
 			}
 			catch
 			{
