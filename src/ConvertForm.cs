@@ -534,8 +534,8 @@ namespace LatLongConverter
 			this.dmsLongComboBox.FormattingEnabled = true;
 			this.dmsLongComboBox.Items.AddRange(new object[2]
       {
-        (object) "East",
-        (object) "West"
+        "East",
+        "West"
       });
 			this.dmsLongComboBox.Location = new System.Drawing.Point(263, 42);
 			this.dmsLongComboBox.Name = "dmsLongComboBox";
@@ -546,8 +546,8 @@ namespace LatLongConverter
 			this.dmsLatComboBox.FormattingEnabled = true;
 			this.dmsLatComboBox.Items.AddRange(new object[2]
       {
-        (object) "North",
-        (object) "South"
+        "North",
+        "South"
       });
 			this.dmsLatComboBox.Location = new System.Drawing.Point(263, 17);
 			this.dmsLatComboBox.Name = "dmsLatComboBox";
@@ -673,8 +673,8 @@ namespace LatLongConverter
 			this.ddLongComboBox.FormattingEnabled = true;
 			this.ddLongComboBox.Items.AddRange(new object[2]
       {
-        (object) "East",
-        (object) "West"
+        "East",
+        "West"
       });
 			this.ddLongComboBox.Location = new System.Drawing.Point(263, 42);
 			this.ddLongComboBox.Name = "ddLongComboBox";
@@ -685,8 +685,8 @@ namespace LatLongConverter
 			this.ddLatComboBox.FormattingEnabled = true;
 			this.ddLatComboBox.Items.AddRange(new object[2]
       {
-        (object) "North",
-        (object) "South"
+        "North",
+        "South"
       });
 			this.ddLatComboBox.Location = new System.Drawing.Point(263, 17);
 			this.ddLatComboBox.Name = "ddLatComboBox";
@@ -823,8 +823,8 @@ namespace LatLongConverter
             this.llHemiComboBox.FormattingEnabled = true;
             this.llHemiComboBox.Items.AddRange(new object[2]
       {
-        (object) "North",
-        (object) "South"
+        "North",
+        "South"
       });
             this.llHemiComboBox.Location = new System.Drawing.Point(260, 43);
             this.llHemiComboBox.Name = "llHemiComboBox";
@@ -943,8 +943,8 @@ namespace LatLongConverter
             this.utmHemiComboBox.FormattingEnabled = true;
             this.utmHemiComboBox.Items.AddRange(new object[2]
       {
-        (object) "North",
-        (object) "South"
+        "North",
+        "South"
       });
             this.utmHemiComboBox.Location = new System.Drawing.Point(260, 43);
             this.utmHemiComboBox.Name = "utmHemiComboBox";

@@ -18,9 +18,9 @@ namespace lorsanix.Utils
 		/// The great-circle distance between two points in decimal degrees on a spherical Earth,
 		/// by the haversine formula.
 		/// </summary>
-		public static double CalcDistance(double lat1, double lng1, double lat2, double lng2, GeoCodeCalcMeasurement m)
+		public static double CalcDistance(double lat1, double lng1, double lat2, double lng2, GeoCodeCalcMeasurement measurement)
 		{
-			double radius = m == GeoCodeCalcMeasurement.Kilometers ? GeoCodeCalc.EarthRadiusInKilometers : GeoCodeCalc.EarthRadiusInMiles;
+			double radius = measurement == GeoCodeCalcMeasurement.Kilometers ? GeoCodeCalc.EarthRadiusInKilometers : GeoCodeCalc.EarthRadiusInMiles;
 			double dLat = (lat2 - lat1)*System.Math.PI/180.0;
 			double dLng = (lng2 - lng1)*System.Math.PI/180.0;
 			double h = System.Math.Pow(System.Math.Sin(dLat/2.0), 2.0) + System.Math.Cos(lat1*System.Math.PI/180.0)
